@@ -1,0 +1,60 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// Cancel result. It has the same shape as the authorization result, without the receipt
+    /// fields.
+    /// </summary>
+    public class CvsCancelResponseDto : MdkDtoBase
+    {
+        [JsonProperty(PropertyName = "serviceType")]
+        public string ServiceType { get; set; }
+
+        [JsonProperty(PropertyName = "mstatus")]
+        public string Mstatus { get; set; }
+
+        [JsonProperty(PropertyName = "vResultCode")]
+        public string VResultCode { get; set; }
+
+        [JsonProperty(PropertyName = "merrMsg")]
+        public string MerrMsg { get; set; }
+
+        [JsonProperty(PropertyName = "marchTxn")]
+        public string MarchTxn { get; set; }
+
+        [JsonProperty(PropertyName = "orderId")]
+        public string OrderId { get; set; }
+
+        [JsonProperty(PropertyName = "custTxn")]
+        public string CustTxn { get; set; }
+
+        [JsonProperty(PropertyName = "txnVersion")]
+        public string TxnVersion { get; set; }
+
+        [JsonProperty(PropertyName = "payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+
+        private string _resultXml;
+
+        public string ResultXml
+        {
+            set { _resultXml = value; }
+        }
+
+        public override string ToString()
+        {
+            return _resultXml;
+        }
+
+        /// <summary>
+        /// Depends on ResultXml having been set, because the URL is read from the raw result text,
+        /// not from the JSON properties.
+        /// </summary>
+        public string TradUrl()
+        {
+            ResElementProcessor rsp = new ResElementProcessor(ToString());
+            return rsp.GetTradUrl();
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using jp.norvazo.tercerog.mdk.common;
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// Response to a virtual account cancel; the result is reported through Mstatus and
+    /// VResultCode.
+    /// </summary>
+    public class VirtualaccCancelResponseDto : MdkDtoBase
+    {
+
+        [JsonProperty("serviceType")]
+        public string ServiceType { get; set; }
+        [JsonProperty("mstatus")]
+        public string Mstatus { get; set; }
+        [JsonProperty("vResultCode")]
+        public string VResultCode { get; set; }
+        [JsonProperty("merrMsg")]
+        public string MerrMsg { get; set; }
+        [JsonProperty("marchTxn")]
+        public string MarchTxn { get; set; }
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+        [JsonProperty("custTxn")]
+        public string CustTxn { get; set; }
+        [JsonProperty("txnVersion")]
+        public string TxnVersion { get; set; }
+
+        /// <summary>
+        /// Write-only storage for the raw result; the JSON mapping never fills it.
+        /// </summary>
+        private string _resultXml;
+
+        public string ResultXml
+        {
+            set
+            {
+                this._resultXml = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Returns what ResultXml stored, or null when it was never set.
+        /// </summary>
+        public override string ToString()
+        {
+            return _resultXml;
+        }
+        [JsonProperty("payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+
+    }
+}

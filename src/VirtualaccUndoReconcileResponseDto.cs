@@ -1,0 +1,54 @@
+using jp.norvazo.tercerog.mdk.common;
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// Response to an undo reconcile; the same status fields as the reconcile response.
+    /// </summary>
+    public class VirtualaccUndoReconcileResponseDto : MdkDtoBase
+    {
+
+        [JsonProperty("serviceType")]
+        public string ServiceType { get; set; }
+        [JsonProperty("mstatus")]
+        public string Mstatus { get; set; }
+        [JsonProperty("vResultCode")]
+        public string VResultCode { get; set; }
+        [JsonProperty("merrMsg")]
+        public string MerrMsg { get; set; }
+        [JsonProperty("marchTxn")]
+        public string MarchTxn { get; set; }
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+        [JsonProperty("custTxn")]
+        public string CustTxn { get; set; }
+        [JsonProperty("txnVersion")]
+        public string TxnVersion { get; set; }
+
+        /// <summary>
+        /// Filled through ResultXml only.
+        /// </summary>
+        private string _resultXml;
+
+        public string ResultXml
+        {
+            set
+            {
+                this._resultXml = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the stored raw result text, or null when ResultXml was never set.
+        /// </summary>
+        public override string ToString()
+        {
+            return _resultXml;
+        }
+        [JsonProperty("payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+
+    }
+}
