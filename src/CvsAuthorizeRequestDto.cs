@@ -1,5 +1,4 @@
 using System;
-using jp.norvazo.tercerog.mdk.util;
 using Newtonsoft.Json;
 
 namespace jp.norvazo.tercerog.mdk.dto

@@ -1,4 +1,3 @@
-using jp.norvazo.tercerog.mdk.util;
 using Newtonsoft.Json;
 
 namespace jp.norvazo.tercerog.mdk.dto

@@ -378,14 +378,9 @@ public class SaisonCaptureResponseDto : MdkDtoBase
     /// <returns>決済後結果詳細のコード</returns>
     public string TradVResultCode()
     {
-        // TradUrl() is evaluated first because it looks at both the raw message and CardTradUrl.
-        // When it is non-empty, the top-level code wins, even when the URL actually came from
-        // CardTradUrl through TradUrl's fallback. In that case the CardTradUrl branch below never
-        // runs.
-        var tradUrl = TradUrl();
-        // This is read separately so the card branch can be tested on its own. Given how TradUrl
-        // falls back, though, this check only matters when TradUrl() returned empty, which already
-        // implies CardTradUrl is empty too.
+        // The URL is read from the raw message alone, not through TradUrl(), whose fallback to
+        // CardTradUrl would hide the card branch below.
+        var tradUrl = new ResElementProcessor(ToString()).GetTradUrl();
         var cardTradUrl = CardTradUrl;
         if (!string.IsNullOrEmpty(tradUrl))
         {
@@ -395,8 +390,7 @@ public class SaisonCaptureResponseDto : MdkDtoBase
         }
         if (!string.IsNullOrEmpty(cardTradUrl))
         {
-            // The card-side code is returned only when the card post-payment URL is set and no URL
-            // was found through TradUrl().
+            // The card-side code is returned when only the card post-payment URL is set.
             return CardVResultCode;
         }
         // With no redirect address of either kind, the method falls back to the top-level result

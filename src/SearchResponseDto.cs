@@ -70,7 +70,7 @@ namespace jp.norvazo.tercerog.mdk.dto
         /// 取得結果
         /// </summary>
         [JsonProperty(PropertyName = "masterInfos")]
-        public MasterInfos MasterInfos { get; set; }
+        public Masters MasterInfos { get; set; }
 
         /// <summary>
         /// 件数チェックＯＫの件数
