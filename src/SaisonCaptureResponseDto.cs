@@ -404,8 +404,8 @@ public class SaisonCaptureResponseDto : MdkDtoBase
     public string ResultXml
     {
         // Write-only storage for the masked received message. Nothing here reads it except
-        // ToString and TradUrl, so it must be set before either is called if a message-based
-        // result is expected.
+        // ToString, TradUrl and TradVResultCode, so it must be set before any of them is called
+        // if a message-based result is expected.
         set { _resultXml = value; }
     }
 
