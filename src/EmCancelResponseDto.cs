@@ -52,8 +52,7 @@ namespace jp.norvazo.tercerog.mdk.dto
         /// </summary>
         public string TradUrl()
         {
-            ResElementProcessor rsp = new ResElementProcessor(ToString());
-            return rsp.GetTradUrl();
+            return new ResElementProcessor(ToString()).GetTradUrl();
         }
     }
 }
